@@ -5,6 +5,7 @@ set -e
 here=$(cd "$(dirname "$0")" && pwd)
 data="$here/../../.mariadb"
 if mariadb-admin --no-defaults --host=127.0.0.1 --port=3306 ping >/dev/null 2>&1; then
+    mariadb --user=root --default-character-set=utf8mb4 <"$here/schema.sql" 2>/dev/null || true
     exit 0
 fi
 if [ ! -d "$data/mysql" ]; then
