@@ -134,6 +134,7 @@ namespace ExperimentAssist.Tests
             string both = "测量物体的密度, 探究凸透镜成像规律";
             Ui.PumpUntil(() => (string)Ui.Row(page, names[0])?.Cells["Experiment"].Value == both);
             Assert.Equal(both, Ui.Run(() => School.GetAllSchoolAndExp(false)).Single(s => s.Id == id).Experiment);
+            Assert.True(page.Visible);
             main.Close();
         }
     }

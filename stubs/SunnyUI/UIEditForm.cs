@@ -29,6 +29,7 @@ namespace Sunny.UI
 
         public UIEditForm()
         {
+            Font = new Font("微软雅黑", 12F);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterParent;
             MaximizeBox = MinimizeBox = false;

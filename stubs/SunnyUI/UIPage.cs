@@ -7,7 +7,28 @@ namespace Sunny.UI
 {
     public class UIPage : Form
     {
+        public UIPage()
+        {
+            Font = new Font("微软雅黑", 12F);
+        }
+
         public int Symbol { get; set; }
+
+        /// <summary>
+        /// Setting the value that it already has changes nothing, as on WinForms; Mono would hide
+        /// an embedded page that sets it to false again.
+        /// </summary>
+        public new bool TopLevel
+        {
+            get => base.TopLevel;
+            set
+            {
+                if (value != base.TopLevel)
+                {
+                    base.TopLevel = value;
+                }
+            }
+        }
 
         public virtual void Init()
         {
