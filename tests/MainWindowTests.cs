@@ -41,8 +41,9 @@ namespace ExperimentAssist.Tests
             Assert.True(refused);
             using (var db = new MySqlConnection(ConfigurationManager.ConnectionStrings["ExperimentAssist"].ConnectionString))
             {
-                Ui.PumpUntil(() => db.ExecuteScalar<string>("SELECT F_OrganizeId FROM sys_user WHERE F_Account = @account", new { account }) != null);
-                Assert.Equal(schoolId, db.ExecuteScalar<string>("SELECT F_OrganizeId FROM sys_user WHERE F_Account = @account", new { account }));
+                string organizeId = null;
+                Ui.PumpUntil(() => (organizeId = db.ExecuteScalar<string>("SELECT F_OrganizeId FROM sys_user WHERE F_Account = @account", new { account })) != null);
+                Assert.Equal(schoolId, organizeId);
                 db.Execute("DELETE FROM sys_user WHERE F_Account = @account", new { account });
             }
             Ui.Run(() => School.Delete(schoolId));

@@ -1,6 +1,7 @@
 using Dapper;
 using MySqlConnector;
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data.Common;
 using System.Linq;
@@ -26,8 +27,16 @@ namespace SunnyBusinessLib.Business
         public static async Task<bool> SubmitForm<T>(string table, T entity, string keyValue)
         {
             var parameters = new DynamicParameters();
-            var columns = typeof(T).GetProperties().Where(p => p.Name != "F_Id" && p.GetValue(entity) != null).Select(p => p.Name).ToList();
-            columns.ForEach(c => parameters.Add(c, typeof(T).GetProperty(c).GetValue(entity)));
+            var columns = new List<string>();
+            foreach (var property in typeof(T).GetProperties().Where(p => p.Name != "F_Id"))
+            {
+                object value = property.GetValue(entity);
+                if (value != null)
+                {
+                    columns.Add(property.Name);
+                    parameters.Add(property.Name, value);
+                }
+            }
             string sql;
             if (string.IsNullOrEmpty(keyValue))
             {

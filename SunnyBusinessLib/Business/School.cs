@@ -13,6 +13,8 @@ namespace SunnyBusinessLib.Business
     /// </summary>
     public class School
     {
+        private const string AllSchools = "SELECT * FROM sys_organize ORDER BY F_CreatorTime";
+
         public string F_Id { get; set; }
         public string F_ParentId { get; set; }
         public string F_FullName { get; set; }
@@ -27,7 +29,7 @@ namespace SunnyBusinessLib.Business
         {
             using (var connection = Db.Open())
             {
-                return connection.Query<School>("SELECT * FROM sys_organize ORDER BY F_CreatorTime").ToList();
+                return connection.Query<School>(AllSchools).ToList();
             }
         }
 
@@ -39,7 +41,7 @@ namespace SunnyBusinessLib.Business
         {
             using (var connection = Db.Open())
             {
-                var schools = await connection.QueryAsync<School>("SELECT * FROM sys_organize ORDER BY F_CreatorTime");
+                var schools = await connection.QueryAsync<School>(AllSchools);
                 var experiments = (await connection.QueryAsync<Experiment>("SELECT * FROM sys_experiment")).ToDictionary(x => x.F_Id);
                 return schools.Select(school => new SchoolData
                 {
