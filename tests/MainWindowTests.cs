@@ -35,6 +35,8 @@ namespace ExperimentAssist.Tests
                 Ui.Find<TextBox>(dialog, "edtaccount").Text = account;
                 Ui.Find<TextBox>(dialog, "edtuserpassword").Text = "secret";
                 Ui.Find<ComboBox>(dialog, "edtschool").SelectedValue = schoolId;
+                // The setter restores the school that the getter stored.
+                ((FEditTeacher)dialog).Teacher = ((FEditTeacher)dialog).Teacher;
                 Ui.Press(dialog, "btnOK");
             });
             main.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();

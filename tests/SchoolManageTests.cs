@@ -13,11 +13,11 @@ namespace ExperimentAssist.Tests
         private readonly List<string> names = new List<string>();
 
         /// <summary>Adds a school through the data layer and gives its id.</summary>
-        private string AddSchool(string semId)
+        private string AddSchool(string semId, bool english = true)
         {
             string name = "Test " + Guid.NewGuid();
             names.Add(name);
-            Assert.True(Ui.Run(() => School.SubmitForm(new School { F_FullName = name, F_ManagerId = name + " EN", SEMId = semId, F_CreatorTime = DateTime.Now }, "")));
+            Assert.True(Ui.Run(() => School.SubmitForm(new School { F_FullName = name, F_ManagerId = english ? name + " EN" : null, SEMId = semId, F_CreatorTime = DateTime.Now }, "")));
             return School.GetAllSchool().Single(s => s.F_FullName == name).F_Id;
         }
 
@@ -113,6 +113,24 @@ namespace ExperimentAssist.Tests
             Ui.PumpUntil(() => Ui.Row(page, edited) == null);
             Assert.DoesNotContain(School.GetAllSchool(), s => s.F_Id == added.F_Id);
             Assert.False(Ui.Run(() => School.Delete(added.F_Id)));
+            main.Close();
+        }
+
+        [Fact]
+        public void EditsASchoolWithoutAnEnglishName()
+        {
+            string id = AddSchool("{}", false);
+            var main = Ui.OpenMain();
+            var page = Ui.SchoolPage(main);
+            Ui.PumpUntil(() => Ui.Row(page, names[0]) != null);
+            Ui.OnDialog(dialog =>
+            {
+                Ui.Find<TextBox>(dialog, "ENName").Text = "A school";
+                Ui.Press(dialog, "btnOK");
+            });
+            Ui.ClickCell(Ui.Grid(page), Ui.Row(page, names[0]), CostumLocalize.xg);
+            Ui.PumpUntil(() => (string)Ui.Row(page, names[0])?.Cells["ENName"].Value == "A school");
+            Assert.Equal("A school", School.GetAllSchool().Single(s => s.F_Id == id).F_ManagerId);
             main.Close();
         }
 

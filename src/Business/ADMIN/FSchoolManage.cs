@@ -94,8 +94,8 @@ namespace Sunny.UI.Demo.Business.ADMIN
                 option.AutoLabelWidth = true;
                 option.Text = CostumLocalize.bjxx;
                 // Indexes 2 and 3 follow the column order built in LoadSchoolData.
-                option.AddText("Name", CostumLocalize.xxmc, uiDataGridView1.CurrentRow.Cells[2]?.Value.ToString(), true, true);
-                option.AddText("ENName", CostumLocalize.ywxxmc, uiDataGridView1.CurrentRow.Cells[3]?.Value.ToString(), true, true);
+                option.AddText("Name", CostumLocalize.xxmc, uiDataGridView1.CurrentRow.Cells[2]?.Value?.ToString(), true, true);
+                option.AddText("ENName", CostumLocalize.ywxxmc, uiDataGridView1.CurrentRow.Cells[3]?.Value?.ToString(), true, true);
 
                 UIEditForm frm = new UIEditForm(option);
                 frm.ShowDialog();
@@ -170,6 +170,7 @@ namespace Sunny.UI.Demo.Business.ADMIN
                 selectExperiment.Location = this.Location;
                 selectExperiment._orgId = orgId;
                 selectExperiment.ShowDialog();
+                selectExperiment.Dispose();
             }
         }
 
