@@ -44,16 +44,16 @@ namespace Sunny.UI.Demo.Business.ADMIN
             // ENName, 4 Experiment). Inserting or moving a column breaks those reads.
             var columnId = UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddColumn("ID", "Id", 100, DataGridViewContentAlignment.MiddleCenter, true), 80);
             columnId.Visible = false;
-            var column0 = UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddColumn(CostumLocalize.xh, "xl", 100, DataGridViewContentAlignment.MiddleCenter, true), 60);
-            var column1 = UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddColumn(CostumLocalize.xxmc, "Name", 100, DataGridViewContentAlignment.MiddleCenter, true), 150);
-            var column2 = UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddColumn(CostumLocalize.ywxxmc, "ENName", 100, DataGridViewContentAlignment.MiddleCenter, true), 200);
-            var figure = UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddColumn(CostumLocalize.xxsy, "Experiment", 100, DataGridViewContentAlignment.MiddleCenter, true), 440);
-            var column4 = UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddColumn(CostumLocalize.cjsj, "Time", 100, DataGridViewContentAlignment.MiddleCenter, true), 220);
+            UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddColumn(CostumLocalize.xh, "xl", 100, DataGridViewContentAlignment.MiddleCenter, true), 60);
+            UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddColumn(CostumLocalize.xxmc, "Name", 100, DataGridViewContentAlignment.MiddleCenter, true), 150);
+            UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddColumn(CostumLocalize.ywxxmc, "ENName", 100, DataGridViewContentAlignment.MiddleCenter, true), 200);
+            UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddColumn(CostumLocalize.xxsy, "Experiment", 100, DataGridViewContentAlignment.MiddleCenter, true), 440);
+            UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddColumn(CostumLocalize.cjsj, "Time", 100, DataGridViewContentAlignment.MiddleCenter, true), 220);
             // The button columns take the localized label as their name, and CellContentClick
             // finds them by comparing against that same label.
-            var column12 = UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddButtonColumn(CostumLocalize.xg, CostumLocalize.xg, 100, true), 60);
-            var column13 = UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddButtonColumn(CostumLocalize.sc, CostumLocalize.sc, 100, true), 60);
-            var UserPermission = UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddButtonColumn(CostumLocalize.xzsy, CostumLocalize.xzsy, 100, true), 120);
+            UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddButtonColumn(CostumLocalize.xg, CostumLocalize.xg, 100, true), 60);
+            UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddButtonColumn(CostumLocalize.sc, CostumLocalize.sc, 100, true), 60);
+            UIDataGridViewHelper.SetFixedMode(uiDataGridView1.AddButtonColumn(CostumLocalize.xzsy, CostumLocalize.xzsy, 100, true), 120);
             // 获取数据
             List<SchoolData> data;
             // Only "zh" passes false; every other language passes true.
