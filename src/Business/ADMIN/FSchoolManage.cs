@@ -117,23 +117,23 @@ namespace Sunny.UI.Demo.Business.ADMIN
                     // The row Id goes in as the key; the add path passes an empty string instead.
                     bool res = await School.SubmitForm(org, keyValue);
 
-                    // 3. 调用接口并处理返回值
+                    // 调用接口并处理返回值
                     if (res)
                     {
-                        // 4. 提示编辑成功
+                        // 提示编辑成功
                         UIMessageTip.ShowOk(CostumLocalize.bccg);
-                        // 5. 刷新数据（编辑后必须刷新，否则表格显示旧数据）
+                        // 刷新数据（编辑后必须刷新，否则表格显示旧数据）
                         LoadSchoolData();
                     }
                     else
                     {
-                        // 6. 编辑失败
+                        // 编辑失败
                         UIMessageTip.ShowError(CostumLocalize.bcsb, 1000, false);
                     }
                 }
                 else
                 {
-                    // 7. 取消编辑
+                    // 取消编辑
                     UIMessageTip.ShowWarning(CostumLocalize.qx, 1000, false);
                 }
                 frm.Dispose();
@@ -199,23 +199,23 @@ namespace Sunny.UI.Demo.Business.ADMIN
                 bool res = await School.SubmitForm(org, "");
 
 
-                // 5. 调用接口并处理返回值
+                // 调用接口并处理返回值
                 if (res)
                 {
-                    // 6. 提示新建成功
+                    // 提示新建成功
                     UIMessageTip.ShowOk(CostumLocalize.xjcg);
-                    // 7. 刷新数据（新建后必须刷新，否则看不到新数据）
+                    // 刷新数据（新建后必须刷新，否则看不到新数据）
                     LoadSchoolData();
                 }
                 else
                 {
-                    // 8. 新建失败
+                    // 新建失败
                     UIMessageTip.ShowError(CostumLocalize.xjsb, 1000, false);
                 }
             }
             else
             {
-                // 9. 取消新建
+                // 取消新建
                 UIMessageTip.ShowWarning(CostumLocalize.qx, 1000, false);
             }
 
