@@ -57,7 +57,7 @@ namespace Sunny.UI.Demo.Business.ADMIN
                 edtuserpassword.Text = value.F_Signature;
                 // An empty organize id leaves the current school selection unchanged.
                 if (!string.IsNullOrEmpty(value.F_OrganizeId)){
-                    edtschool.SelectedValue = schools.FirstOrDefault(x => x.F_Id == value.F_OrganizeId)?.F_Id.ToString();
+                    edtschool.SelectedValue = schools.FirstOrDefault(x => x.F_Id == value.F_OrganizeId)?.F_Id;
                 }
             }
         }
